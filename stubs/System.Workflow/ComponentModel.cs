@@ -104,19 +104,16 @@ namespace System.Workflow.ComponentModel
 
     public sealed class DependencyProperty
     {
-        private DependencyProperty(string name, Type propertyType)
+        private DependencyProperty(Type propertyType)
         {
-            this.Name = name;
             this.PropertyType = propertyType;
         }
-
-        public string Name { get; }
 
         public Type PropertyType { get; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            return new DependencyProperty(name, propertyType);
+            return new DependencyProperty(propertyType);
         }
     }
 
