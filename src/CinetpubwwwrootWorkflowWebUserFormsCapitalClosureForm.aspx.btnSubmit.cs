@@ -728,7 +728,7 @@ namespace MIBERA
             this.managerActivity1.ManagerUserName = null;
             this.managerActivity1.Name = "managerActivity1";
             this.managerActivity1.Position = "342-Department Manager";
-            this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            this.managerActivity1.SetBinding(MIBERA.Workflow.Activities.ManagerActivity.EmployeeUserNameProperty, activitybind2);
             // 
             // importPageActivity1
             // 
